@@ -1,12 +1,7 @@
 using Microsoft.SharePoint;
-using Microsoft.SharePoint.Utilities;
-using Microsoft.SharePoint.Administration;
 using System.Web.Hosting;
 using System.Web;
 using System.Web.Util;
-using Microsoft.SharePoint.BusinessData.Runtime;
-using Microsoft.SharePoint.BusinessData.SharedService;
-using Microsoft.SharePoint.Taxonomy;
 
 namespace LordeVex.SPAssist
 {

@@ -4,9 +4,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using Microsoft.SharePoint;
-using Microsoft.SharePoint.Utilities;
 using Microsoft.SharePoint.WebControls;
-using Microsoft.SharePoint.WebPartPages;
 using System.Web.UI.WebControls.WebParts;
 
 namespace LordeVex.SPDX

@@ -1,13 +1,6 @@
 using System.Security.Permissions;
 using Microsoft.SharePoint;
-using Microsoft.SharePoint.Administration;
-using Microsoft.SharePoint.Security;
-using Microsoft.SharePoint.Workflow;
 using Microsoft.SharePoint.WebControls;
-using Microsoft.SharePoint.WebPartPages;
-using Microsoft.SharePoint.Utilities;
-using Microsoft.SharePoint.Navigation;
-using Microsoft.SharePoint.Administration.Health;
 
 using LordeVex.SPAssist;
 

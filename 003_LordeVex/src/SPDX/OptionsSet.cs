@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Xml.Serialization;
-using Microsoft.SharePoint.Administration;
 using Microsoft.SharePoint;
-using Microsoft.SharePoint.Utilities;
 using HTML;
 
 

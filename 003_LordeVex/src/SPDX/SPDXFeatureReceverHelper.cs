@@ -2,14 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;
 using Microsoft.SharePoint;
-using Microsoft.SharePoint.Administration;
-using Microsoft.SharePoint.Security;
-using Microsoft.SharePoint.Workflow;
 using Microsoft.SharePoint.WebControls;
-using Microsoft.SharePoint.WebPartPages;
-using Microsoft.SharePoint.Utilities;
-using Microsoft.SharePoint.Navigation;
-using Microsoft.SharePoint.Administration.Health;
 
 using LordeVex.SPAssist;
 

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using Microsoft.SharePoint;
 using Microsoft.SharePoint.WebControls;
-using Microsoft.SharePoint.Workflow;
-using Microsoft.SharePoint.Taxonomy;
 
 namespace MyNamespace
 {

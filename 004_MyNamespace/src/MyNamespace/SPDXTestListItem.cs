@@ -1,10 +1,8 @@
 using System;
 using Microsoft.SharePoint;
 using Microsoft.SharePoint.WebControls;
-using Microsoft.SharePoint.WebPartPages;
 using System.Xml.Serialization;
 using System.Xml;
-using LordeVex.SPDXShared;
 
 namespace MyNamespace
 {

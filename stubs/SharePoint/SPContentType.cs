@@ -1,0 +1,146 @@
+// Stand-in for SharePoint's content types, features, users and groups (see SPSite.cs).
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Xml.Linq;
+
+namespace Microsoft.SharePoint
+{
+	public struct SPContentTypeId
+	{
+		private readonly string _id;
+
+		public SPContentTypeId(string id)
+		{
+			_id = id;
+		}
+
+		public override string ToString()
+		{
+			return _id;
+		}
+	}
+
+	public class SPContentType
+	{
+		private readonly SPWeb _web;
+		private readonly XElement _el;
+
+		internal SPContentType(SPWeb web, XElement el)
+		{
+			_web = web;
+			_el = el;
+		}
+
+		public string Name { get { return (string)_el.Attribute("Name"); } }
+		public SPContentTypeId Id { get { return new SPContentTypeId((string)_el.Attribute("ID")); } }
+		public SPWeb ParentWeb { get { return _web; } }
+		public SPFieldCollection Fields { get { return new SPFieldCollection(_web, _el); } }
+	}
+
+	public class SPContentTypeCollection : IEnumerable<SPContentType>
+	{
+		private readonly List<SPContentType> _types;
+
+		internal SPContentTypeCollection(List<SPContentType> types)
+		{
+			_types = types;
+		}
+
+		/// <summary>Null when no content type has that name.</summary>
+		public SPContentType this[string name]
+		{
+			get { return _types.Find(ct => ct.Name == name); }
+		}
+
+		public IEnumerator<SPContentType> GetEnumerator()
+		{
+			return _types.GetEnumerator();
+		}
+
+		IEnumerator IEnumerable.GetEnumerator()
+		{
+			return GetEnumerator();
+		}
+	}
+
+	public abstract class SPFeatureReceiver
+	{
+		public virtual void FeatureActivated(SPFeatureReceiverProperties properties) { }
+		public virtual void FeatureDeactivating(SPFeatureReceiverProperties properties) { }
+		public virtual void FeatureInstalled(SPFeatureReceiverProperties properties) { }
+		public virtual void FeatureUninstalling(SPFeatureReceiverProperties properties) { }
+	}
+
+	/// <summary>The host sets Feature; a caller can do the host's part.</summary>
+	public class SPFeatureReceiverProperties
+	{
+		public SPFeature Feature { get; set; }
+	}
+
+	public class SPFeature
+	{
+		/// <summary>The SPWeb (or site) the feature is activated on.</summary>
+		public object Parent { get; set; }
+	}
+
+	/// <summary>A person of the user information list (content type Person).</summary>
+	public class SPUser
+	{
+		internal SPUser(SPListItem item)
+		{
+			ID = item.ID;
+			Name = (string)item["Title"];
+		}
+
+		public int ID { get; private set; }
+		public string Name { get; private set; }
+	}
+
+	/// <summary>A group of the user information list (content type SharePointGroup).</summary>
+	public class SPGroup
+	{
+		internal SPGroup(SPListItem item)
+		{
+			ID = item.ID;
+			Name = (string)item["Title"];
+		}
+
+		public int ID { get; private set; }
+		public string Name { get; private set; }
+	}
+
+	public class SPUserCollection
+	{
+		private readonly SPList _userInfo;
+
+		internal SPUserCollection(SPList userInfo)
+		{
+			_userInfo = userInfo;
+		}
+
+		public SPUser GetByID(int id)
+		{
+			foreach (SPListItem item in _userInfo.Items)
+				if (item.ID == id && (string)item["ContentType"] == "Person") return new SPUser(item);
+			throw new SPException("User cannot be found.");
+		}
+	}
+
+	public class SPGroupCollection
+	{
+		private readonly SPList _userInfo;
+
+		internal SPGroupCollection(SPList userInfo)
+		{
+			_userInfo = userInfo;
+		}
+
+		public SPGroup GetByID(int id)
+		{
+			foreach (SPListItem item in _userInfo.Items)
+				if (item.ID == id && (string)item["ContentType"] == "SharePointGroup") return new SPGroup(item);
+			throw new SPException("Group cannot be found.");
+		}
+	}
+}
