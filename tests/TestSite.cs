@@ -42,15 +42,26 @@ namespace Tests
 			new FeatureReceiver().FeatureActivated(properties);
 		}
 
-		/// <summary>Runs a program of the solution under Mono and returns what it printed.</summary>
-		public static string Run(string exe, string arguments, out int exitCode)
+		/// <summary>
+		/// Runs a program of the solution under Mono and returns what it printed. Keys are typed
+		/// into a terminal that script(1) gives it, since Console.ReadKey reads one.
+		/// </summary>
+		public static string Run(string exe, string arguments, out int exitCode, string keys = null)
 		{
-			ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, exe) + "\" " + arguments);
+			string command = "mono \"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, exe) + "\" " + arguments;
+			ProcessStartInfo start = keys == null ? new ProcessStartInfo("mono", command.Substring(5))
+				: new ProcessStartInfo("script", "-qec '" + command + "' /dev/null");
 			start.UseShellExecute = false;
 			start.RedirectStandardOutput = true;
+			start.RedirectStandardInput = keys != null;
 			start.EnvironmentVariables["MONO_IOMAP"] = "all";
 			using (Process process = Process.Start(start))
 			{
+				if (keys != null)
+				{
+					process.StandardInput.Write(keys);
+					process.StandardInput.Close();
+				}
 				string output = process.StandardOutput.ReadToEnd();
 				process.WaitForExit();
 				exitCode = process.ExitCode;

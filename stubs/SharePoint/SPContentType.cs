@@ -19,6 +19,27 @@ namespace Microsoft.SharePoint
 		{
 			return _id;
 		}
+
+		// The generated wrappers compare values with null, which needs these operators.
+		public static bool operator ==(SPContentTypeId a, SPContentTypeId b)
+		{
+			return a._id == b._id;
+		}
+
+		public static bool operator !=(SPContentTypeId a, SPContentTypeId b)
+		{
+			return !(a == b);
+		}
+
+		public override bool Equals(object obj)
+		{
+			return obj is SPContentTypeId && this == (SPContentTypeId)obj;
+		}
+
+		public override int GetHashCode()
+		{
+			return _id == null ? 0 : _id.GetHashCode();
+		}
 	}
 
 	public class SPContentType

@@ -147,6 +147,7 @@ namespace SPCmdTest
             {
                 using (SPWeb web = site.OpenWeb("SPDX"))
                 {
+                    ActivationManager(web);
                     SPList list = web.Lists["SPDX Test"];
                     // Uses the first item of the list; an empty list throws here.
                     SPListItem listItem = list.Items[0];
