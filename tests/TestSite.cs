@@ -20,6 +20,12 @@ namespace Tests
 		public TestSite()
 		{
 			Directory.CreateDirectory(path);
+			Reset();
+		}
+
+		/// <summary>Lays the sample site anew in this copy's file.</summary>
+		public void Reset()
+		{
 			using (Stream sample = typeof(SPSite).Assembly.GetManifestResourceStream("SampleSite.xml"))
 			using (Stream file = File.Create(SiteFile))
 				sample.CopyTo(file);
