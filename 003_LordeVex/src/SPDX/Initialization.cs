@@ -237,6 +237,7 @@ namespace LordeVex.SPDX
 				{
 					labels.Add(selectedString);
 					values.Add(-1);
+					index = -1;
 				}
 				else
 				{
@@ -328,6 +329,7 @@ namespace LordeVex.SPDX
 				{
 					labels.Add(selectedString);
 					values.Add(-1);
+					index = -1;
 				}
 				else
 				{
