@@ -54,7 +54,6 @@ namespace Microsoft.SharePoint
 		}
 
 		public string Name { get { return (string)_el.Attribute("Name"); } }
-		public SPContentTypeId Id { get { return new SPContentTypeId((string)_el.Attribute("ID")); } }
 		public SPWeb ParentWeb { get { return _web; } }
 		public SPFieldCollection Fields { get { return new SPFieldCollection(_web, _el); } }
 	}
@@ -108,27 +107,11 @@ namespace Microsoft.SharePoint
 	/// <summary>A person of the user information list (content type Person).</summary>
 	public class SPUser
 	{
-		internal SPUser(SPListItem item)
-		{
-			ID = item.ID;
-			Name = (string)item["Title"];
-		}
-
-		public int ID { get; private set; }
-		public string Name { get; private set; }
 	}
 
 	/// <summary>A group of the user information list (content type SharePointGroup).</summary>
 	public class SPGroup
 	{
-		internal SPGroup(SPListItem item)
-		{
-			ID = item.ID;
-			Name = (string)item["Title"];
-		}
-
-		public int ID { get; private set; }
-		public string Name { get; private set; }
 	}
 
 	public class SPUserCollection
@@ -142,9 +125,16 @@ namespace Microsoft.SharePoint
 
 		public SPUser GetByID(int id)
 		{
-			foreach (SPListItem item in _userInfo.Items)
-				if (item.ID == id && (string)item["ContentType"] == "Person") return new SPUser(item);
-			throw new SPException("User cannot be found.");
+			if (!IsOfType(_userInfo, id, "Person")) throw new SPException("User cannot be found.");
+			return new SPUser();
+		}
+
+		/// <summary>True when the user information list's item id has that content type.</summary>
+		internal static bool IsOfType(SPList userInfo, int id, string contentType)
+		{
+			foreach (SPListItem item in userInfo.Items)
+				if (item.ID == id) return (string)item["ContentType"] == contentType;
+			return false;
 		}
 	}
 
@@ -159,9 +149,8 @@ namespace Microsoft.SharePoint
 
 		public SPGroup GetByID(int id)
 		{
-			foreach (SPListItem item in _userInfo.Items)
-				if (item.ID == id && (string)item["ContentType"] == "SharePointGroup") return new SPGroup(item);
-			throw new SPException("Group cannot be found.");
+			if (!SPUserCollection.IsOfType(_userInfo, id, "SharePointGroup")) throw new SPException("Group cannot be found.");
+			return new SPGroup();
 		}
 	}
 }

@@ -71,13 +71,8 @@ namespace MyNamespace
         // $$$$$$$$$$$$$$$$$$$$$$$$$$$ Internal use methods and properties $$$$$$$$$$$$$$$$$$$$$$$$$$$
         public override object ToSPRepresentation()
         {
-            if (isEmpty)
-            {
-                if (emptyAllowed)
-                    return null;
-                else
-                    throw new LordeVexEx("User.ToSPRepresentation(): user is empty while emptyAllowed is false");
-            }
+            if (base.ToSPRepresentation() == null)
+                return null;
             return new SPFieldUserValue(web, valueId, valueString);
         }
 
