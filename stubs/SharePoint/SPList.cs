@@ -196,7 +196,7 @@ namespace Microsoft.SharePoint
 				if (field.InternalName == "ID") return ID;
 				object value;
 				if (_values.TryGetValue(field.InternalName, out value)) return value;
-				XElement stored = _el == null ? null : _el.Elements("Value").FirstOrDefault(v => (string)v.Attribute("Name") == field.InternalName);
+				XElement stored = Stored(field.InternalName);
 				return stored == null ? null : FromText(field.Type, stored.Value);
 			}
 			set
@@ -232,12 +232,18 @@ namespace Microsoft.SharePoint
 			_el.SetAttributeValue("ContentType", _contentType);
 			foreach (KeyValuePair<string, object> pair in _values)
 			{
-				XElement stored = _el.Elements("Value").FirstOrDefault(v => (string)v.Attribute("Name") == pair.Key);
+				XElement stored = Stored(pair.Key);
 				if (stored != null) stored.Remove();
 				string text = ToText(_list.Fields.GetFieldByInternalName(pair.Key), pair.Value);
 				if (text != null) _el.Add(new XElement("Value", new XAttribute("Name", pair.Key), text));
 			}
 			_list.ParentWeb.site.Save();
+		}
+
+		/// <summary>The value kept in the file for a field, or null.</summary>
+		private XElement Stored(string internalName)
+		{
+			return _el == null ? null : _el.Elements("Value").FirstOrDefault(v => (string)v.Attribute("Name") == internalName);
 		}
 
 		private static object FromText(SPFieldType type, string text)
