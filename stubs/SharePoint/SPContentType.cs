@@ -125,7 +125,7 @@ namespace Microsoft.SharePoint
 
 		public SPUser GetByID(int id)
 		{
-			if (!IsOfType(_userInfo, id, "Person")) throw new SPException("User cannot be found.");
+			if (!IsOfType(_userInfo, id, "Person")) throw new SPException("No user with id " + id);
 			return new SPUser();
 		}
 
@@ -149,7 +149,7 @@ namespace Microsoft.SharePoint
 
 		public SPGroup GetByID(int id)
 		{
-			if (!SPUserCollection.IsOfType(_userInfo, id, "SharePointGroup")) throw new SPException("Group cannot be found.");
+			if (!SPUserCollection.IsOfType(_userInfo, id, "SharePointGroup")) throw new SPException("No group with id " + id);
 			return new SPGroup();
 		}
 	}

@@ -30,7 +30,7 @@ namespace Microsoft.SharePoint
 			{
 				foreach (SPList list in this)
 					if (list.Title == strListName) return list;
-				throw new ArgumentException("List '" + strListName + "' does not exist at site with URL '/" + _web.Name + "'.");
+				throw new ArgumentException("List does not exist: " + strListName + " in web /" + _web.Name);
 			}
 		}
 
@@ -48,7 +48,7 @@ namespace Microsoft.SharePoint
 		public Guid Add(string strTitle, string strDescription, SPListTemplateType templateType)
 		{
 			foreach (SPList list in this)
-				if (list.Title == strTitle) throw new SPException("A list, survey, discussion board, or document library with the specified title already exists in this Web site.");
+				if (list.Title == strTitle) throw new SPException("List title already taken: " + strTitle);
 			Guid id = Guid.NewGuid();
 			_web.el.Add(new XElement("List", new XAttribute("ID", id), new XAttribute("Title", strTitle), new XAttribute("Description", strDescription),
 				new XElement("Field", new XAttribute("Name", "Title"), new XAttribute("DisplayName", "Title"), new XAttribute("Type", "Text"), new XAttribute("Required", "True")),
@@ -140,7 +140,7 @@ namespace Microsoft.SharePoint
 		{
 			foreach (SPListItem item in this)
 				if (item.ID == id) return item;
-			throw new ArgumentException("Item does not exist. It may have been deleted by another user.");
+			throw new ArgumentException("No item with id " + id);
 		}
 
 		/// <summary>A new item, written into the list by its first Update().</summary>

@@ -66,7 +66,7 @@ namespace Microsoft.SharePoint
 			foreach (string part in strUrl.Split(new char[] { '/' }, StringSplitOptions.RemoveEmptyEntries))
 			{
 				found = FindChildWeb(found, part);
-				if (found == null) throw new FileNotFoundException("There is no Web named \"/" + strUrl.Trim('/') + "\".");
+				if (found == null) throw new FileNotFoundException("Web does not exist: /" + strUrl.Trim('/'));
 			}
 			return new SPWeb(this, found);
 		}
@@ -75,7 +75,7 @@ namespace Microsoft.SharePoint
 		{
 			foreach (XElement web in doc.Root.Descendants("Web"))
 				if (new Guid((string)web.Attribute("ID")) == gWebId) return new SPWeb(this, web);
-			throw new FileNotFoundException("There is no Web with the ID " + gWebId + ".");
+			throw new FileNotFoundException("Web does not exist: " + gWebId);
 		}
 
 		private static XElement FindChildWeb(XElement web, string name)
