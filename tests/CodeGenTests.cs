@@ -55,6 +55,8 @@ namespace Tests
 				Assert.Contains("public bool AttachmentsExist", code);
 				Assert.Contains("public int? IDNullable", code);
 				Assert.False(File.Exists(Path.Combine(test.path, "SPDXTestListItem.cs")));
+				CodeGen.GenerateStaticClasses(config, "ContainerClasses", false);
+				Assert.False(Directory.Exists(Path.Combine(test.path, "ContainerClasses")));
 			}
 		}
 

@@ -26,6 +26,13 @@ namespace Tests
 		}
 
 		[Fact]
+		public void Copy_of_a_read_tag_writes_the_same_markup()
+		{
+			AttributeList tag = new LAHTMLParser("<OptionsSet _ver=\"1\">").ProcessTag("OptionsSet");
+			Assert.Equal("<OptionsSet _ver=\"1\" >\n", ((AttributeList)tag.Clone()).ToXMLString(false));
+		}
+
+		[Fact]
 		public void Empty_self_closed_set_reads_as_empty()
 		{
 			OptionsSet set = new OptionsSet();

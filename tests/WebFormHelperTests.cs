@@ -55,6 +55,22 @@ namespace Tests
 		}
 
 		[Fact]
+		public void ScrollTo_finds_a_control_inside_a_naming_container_by_its_client_ID()
+		{
+			string page = PageHost.Shared.Run(form =>
+			{
+				System.Web.UI.UserControl wPart = new System.Web.UI.UserControl();
+				wPart.ID = "wPart";
+				form.Controls.Add(wPart);
+				Web.ScrollTo(AddTextBox(wPart, "wName"));
+				return "";
+			})[1];
+
+			Assert.Contains("id=\"wPart_wName\"", page);
+			Assert.Contains("document.getElementById('wPart_wName')", page);
+		}
+
+		[Fact]
 		public void Numbers_and_dates_printed_into_a_TextBox_parse_back()
 		{
 			string values = PageHost.Shared.Run(form =>

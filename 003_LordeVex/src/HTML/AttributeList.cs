@@ -73,6 +73,9 @@ namespace HTML
         public override object Clone()
         {
             AttributeList copy = new AttributeList();
+            copy.Name = Name;
+            copy.Value = Value;
+            copy.Delim = Delim;
             // Each entry is cloned, so editing a value in the copy leaves this list untouched.
             for (int i = 0; i < m_list.Count; i++)
                 copy.Add((Attribute)this[i].Clone());

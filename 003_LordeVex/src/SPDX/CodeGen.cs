@@ -107,6 +107,8 @@ namespace LordeVex.SPDX
 				.Replace(")", "")
 				.Replace("'", "")
 				.Replace(".", "")
+				.Replace("\"", "")
+				.Replace("\\", "")
 				.Replace(";", ""); ;
 		}
 
@@ -485,7 +487,7 @@ namespace LordeVex.SPDX
 
 			//indivitual selections constants
 			foreach (string choice in ((SPFieldMultiChoice)column).Choices)
-				_consts.AppendLineFormat("public const string {0} = \"{1}\";", ConvertSPNameToCS(column.StaticName + "_" + choice), choice);
+				_consts.AppendLineFormat("public const string {0} = \"{1}\";", ConvertSPNameToCS(column.StaticName + "_" + choice), choice.Replace("\\", "\\\\").Replace("\"", "\\\""));
 
 			_consts.AppendLine("");
 		}
@@ -508,7 +510,7 @@ namespace LordeVex.SPDX
 			
 			//indivitual selections constants
 			foreach (string choice in column.Choices)
-				_consts.AppendLineFormat("public const string {0} = \"{1}\";", ConvertSPNameToCS(column.StaticName + "_" + choice), choice);
+				_consts.AppendLineFormat("public const string {0} = \"{1}\";", ConvertSPNameToCS(column.StaticName + "_" + choice), choice.Replace("\\", "\\\\").Replace("\"", "\\\""));
 
 			_consts.AppendLine("");
 		}
@@ -708,7 +710,7 @@ namespace LordeVex.SPDX
 			// A trailing backslash is added before dir is appended, so the support classes are
 			// written to a subfolder of the output directory.
 			if (!outputDir.Trim().EndsWith("\\")) outputDir = outputDir + "\\";
-			SaveTextToFile(outputDir + dir, fileName, returnString);
+			if (save) SaveTextToFile(outputDir + dir, fileName, returnString);
 
 			return returnString;
 		}

@@ -152,10 +152,10 @@ namespace LordeVex.SPDX
 
         public static void Focus(RadioButtonList wRadioButtonList)
         {
-            // Focuses the first radio button, whose ID is the list's UniqueID plus "_0". An empty
+            // Focuses the first radio button, whose ID is the list's ClientID plus "_0". An empty
             // list gets no focus.
             if (wRadioButtonList.Items.Count < 1) return;
-            Focus(wRadioButtonList.Page, wRadioButtonList.UniqueID + "_0");
+            Focus(wRadioButtonList.Page, wRadioButtonList.ClientID + "_0");
         }
 
         public static void Focus(TextBox wTextBox)
@@ -211,7 +211,7 @@ namespace LordeVex.SPDX
 
         public static void ScrollTo(WebControl wCtrl)
         {
-            ScrollTo(wCtrl.Page, wCtrl.UniqueID);
+            ScrollTo(wCtrl.Page, wCtrl.ClientID);
         }
 
 
