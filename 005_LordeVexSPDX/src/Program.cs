@@ -81,7 +81,7 @@ namespace LordeVex.SPDX
                     Console.Beep();
                     string msg = "SPDX: Code Generation Failed: " + ex.Message;
                     Console.OpenStandardError();
-                    Console.WriteLine(msg + Environment.NewLine);
+                    Console.Error.WriteLine(msg + Environment.NewLine);
                     MessageBox.Show(msg);
                     // A nonzero exit code lets calling scripts detect the failure; the message box
                     // still waits for a user to close it.
