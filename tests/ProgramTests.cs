@@ -1,4 +1,4 @@
-extern alias sample002;
+extern alias scratch;
 using System;
 using System.CodeDom.Compiler;
 using System.IO;
@@ -106,7 +106,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void Sample_002_opens_the_SPDX_web_and_exits_0()
+		public void Scratch_program_opens_the_SPDX_web_and_exits_0()
 		{
 			using (TestSite test = new TestSite())
 			{

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests
 {
-	/// <summary>001's serve.sh serving the pages on this machine, over a copy of the sample site.</summary>
+	/// <summary>LordeVexSPDXWeb's serve.sh serving the pages on this machine, over a copy of the sample site.</summary>
 	public sealed class WebServer : IDisposable
 	{
 		public readonly TestSite site = new TestSite();
@@ -25,7 +25,7 @@ namespace Tests
 		private void Serve(string argument)
 		{
 			string root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
-			ProcessStartInfo start = new ProcessStartInfo("bash", "\"" + Path.Combine(root, "001_LordeVexSPDX/serve.sh") + "\" " + argument);
+			ProcessStartInfo start = new ProcessStartInfo("bash", "\"" + Path.Combine(root, "LordeVexSPDXWeb/serve.sh") + "\" " + argument);
 			start.UseShellExecute = false;
 			start.EnvironmentVariables["SPDX_WEB_STATE"] = Path.Combine(site.path, "web");
 			start.EnvironmentVariables["PORT"] = "18080";

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Tests
 {
-	/// <summary>The rules of 004's container classes and ItemBase, through the sample wrappers.</summary>
+	/// <summary>The rules of MyNamespace's container classes and ItemBase, through the sample wrappers.</summary>
 	public class WrapperTests
 	{
 		private static SPListItem TestItem(SPSite site, int index)

@@ -3,7 +3,7 @@
 # Debian's mono-fastcgi-server4 behind nginx. "serve.sh stop" stops what the last start started,
 # by the process ids it kept.
 set -eu
-app=$(cd "$(dirname "$0")/src" && pwd)
+app=$(cd "$(dirname "$0")" && pwd)
 state=${SPDX_WEB_STATE:-/tmp/spdx-web}
 port=${PORT:-8080}
 fastcgi_port=${FASTCGI_PORT:-9000}
