@@ -1,7 +1,6 @@
 using System;
 using Microsoft.SharePoint;
 using MyNamespace;
-using LordeVex.SPAssist;
 using LordeVex.SPDX;
 
 namespace SPCmdTest
@@ -127,13 +126,13 @@ namespace SPCmdTest
                 if (key.KeyChar == '1')
                 {
                     Console.WriteLine("\nActivating...");
-                    ((FeatureReceiverHelper)helper).Activate(web);
+                    helper.Activate(web);
                     Console.WriteLine("Done!\n");
                 }
                 if (key.KeyChar == '2')
                 {
                     Console.WriteLine("\nDeactivating...");
-                    ((FeatureReceiverHelper)helper).Deactivate(web);
+                    helper.Deactivate(web);
                     Console.WriteLine("Done!\n");
                 }
                 if (key.KeyChar == '3')

@@ -486,7 +486,7 @@ namespace LordeVex.SPDX
 
 
 			//indivitual selections constants
-			foreach (string choice in ((SPFieldMultiChoice)column).Choices)
+			foreach (string choice in column.Choices)
 				_consts.AppendLineFormat("public const string {0} = \"{1}\";", ConvertSPNameToCS(column.StaticName + "_" + choice), choice.Replace("\\", "\\\\").Replace("\"", "\\\""));
 
 			_consts.AppendLine("");
@@ -534,7 +534,7 @@ namespace LordeVex.SPDX
 			//**********************************************************
 			//  Accessor					
 			//**********************************************************
-			_output.AppendLineFormat("public {0} {1}", type.ToString(), fieldNameOut);
+			_output.AppendLineFormat("public {0} {1}", type, fieldNameOut);
 			_output.AppendLineIndentPlus("{");
 			_output.AppendLine("get");
 			_output.AppendLineIndentPlus("{");
@@ -612,7 +612,7 @@ namespace LordeVex.SPDX
 			//**********************************************************
 			//  Accessor					
 			//**********************************************************
-			_output.AppendLineFormat("public {0} {1}", type.ToString(), fieldNameOut);
+			_output.AppendLineFormat("public {0} {1}", type, fieldNameOut);
 			_output.AppendLineIndentPlus("{");
 			_output.AppendLine("get");
 			_output.AppendLineIndentPlus("{");

@@ -52,7 +52,7 @@ namespace LordeVex.SPDX
 		public static void InitCheckBox(CheckBox wCheckBox, bool val)
 		{
 			wCheckBox.Checked = val;
-			wCheckBox.TabIndex = (short)(10);
+			wCheckBox.TabIndex = 10;
 		}
 		public static void InitCheckBox(CheckBox wCheckBox, object val)
 		{
@@ -62,7 +62,7 @@ namespace LordeVex.SPDX
 				wCheckBox.Checked = false;
 			else
 				wCheckBox.Checked = (bool)val;
-			wCheckBox.TabIndex = (short)(10);
+			wCheckBox.TabIndex = 10;
 		}
 
 		public static void InitSPDateTimeControl(DateTimeControl wDateTimeControl, object dateTime)
@@ -96,7 +96,7 @@ namespace LordeVex.SPDX
 			wDropDown.Items.Clear();
 			for (int i = 0; i < values.Count; i++)
 			{
-				string label = (string)values[i];
+				string label = values[i];
 				ListItem item = new ListItem(label, label);
 				if (label == selectedVal)
 				{
@@ -108,7 +108,7 @@ namespace LordeVex.SPDX
 				}
 				wDropDown.Items.Add(item);
 			}
-			wDropDown.TabIndex = (short)(10);
+			wDropDown.TabIndex = 10;
 		}
 
 		public static void InitDropDown(DropDownList wDropDown, List<int> values, List<string> labels, int selectedVal)
@@ -116,8 +116,8 @@ namespace LordeVex.SPDX
 			wDropDown.Items.Clear();
 			for (int i = 0; i < values.Count; i++)
 			{
-				string label = (string)labels[i];
-				int val = (int)values[i];
+				string label = labels[i];
+				int val = values[i];
 				ListItem item = new ListItem(label, val.ToString());
 				// Every item whose value equals selectedVal is selected, so duplicate ids would
 				// mark several items. labels must have at least as many entries as values, or
@@ -128,7 +128,7 @@ namespace LordeVex.SPDX
 				}
 				wDropDown.Items.Add(item);
 			}
-			wDropDown.TabIndex = (short)(10);
+			wDropDown.TabIndex = 10;
 		}
 
 		public static void InitDropDownFromSPChoiceField(DropDownList wDropDown, SPWeb web, string listName, string fieldName, object selectedChoice)
@@ -342,43 +342,43 @@ namespace LordeVex.SPDX
 		public static void InitTextBoxNegative(TextBox wTextBox, float val)
 		{
 			wTextBox.Text = Common.PrintF2Negative(val);
-			wTextBox.TabIndex = (short)(10);
+			wTextBox.TabIndex = 10;
 		}
 
 		public static void InitTextBox(TextBox wTextBox, int val)
 		{
 			wTextBox.Text = Common.PrintF0(val);
-			wTextBox.TabIndex = (short)(10);
+			wTextBox.TabIndex = 10;
 		}
 
 		public static void InitTextBoxF0(TextBox wTextBox, float val)
 		{
 			wTextBox.Text = Common.PrintF0(val);
-			wTextBox.TabIndex = (short)(10);
+			wTextBox.TabIndex = 10;
 		}
 
 		public static void InitTextBoxF2(TextBox wTextBox, float val)
 		{
 			wTextBox.Text = Common.PrintF2(val);
-			wTextBox.TabIndex = (short)(10);
+			wTextBox.TabIndex = 10;
 		}
 
 		public static void InitTextBox(TextBox wTextBox, DateTime val)
 		{
 			wTextBox.Text = Common.Print(val);
-			wTextBox.TabIndex = (short)(10);
+			wTextBox.TabIndex = 10;
 		}
 
 		public static void InitTextBoxMMYYYY(TextBox wTextBox, DateTime val)
 		{
 			wTextBox.Text = Common.PrintMMYYYY(val);
-			wTextBox.TabIndex = (short)(10);
+			wTextBox.TabIndex = 10;
 		}
 
 		public static void InitTextBox(TextBox wTextBox, string val)
 		{
 			wTextBox.Text = val;
-			wTextBox.TabIndex = (short)(10);
+			wTextBox.TabIndex = 10;
 		}
 		/// <summary>
 		/// Unlike the other TextBox overloads, this one leaves TabIndex unchanged. Null shows as
@@ -397,7 +397,7 @@ namespace LordeVex.SPDX
 			// A password TextBox does not render its Text back to the browser. Setting the value
 			// attribute puts the value in the page so it appears filled.
 			wTextBox.Attributes["value"] = val;
-			wTextBox.TabIndex = (short)(10);
+			wTextBox.TabIndex = 10;
 		}
 
 		public static void InitHiddenField(HiddenField wHiddenField, string val)
