@@ -400,9 +400,6 @@ namespace LordeVex.SPDX
 				//Lookup
 				case SPFieldType.Lookup:
 					SPFieldLookup lookupField = (SPFieldLookup)column;
-					// A lookup field with no LookupField set is treated as pointing at Title. The
-					// value is computed here but is not part of the lookup constructor arguments.
-					string lookupToFieldName = (lookupField.LookupField != null ? lookupField.LookupField : "Title");
 
 					if (lookupField.AllowMultipleValues == false)
 					{
@@ -521,7 +518,6 @@ namespace LordeVex.SPDX
 			//  Unique names and preparations.
 			//**********************************************************
 			string ItemLookupStr = ConvertSPNameToItemLookupStr(column, isContentType);
-			string InternalStaticFieldName = ConvertSPNameToFieldLookupStr(column);
 			string fieldName = ConvertSPNameToCS(column.StaticName);
 
 			HandleSpecialCaseProperties(ref fieldName);
@@ -598,7 +594,6 @@ namespace LordeVex.SPDX
 			//  Unique names and preparations.
 			//**********************************************************
 			string ItemLookupStr = ConvertSPNameToItemLookupStr(column, isContentType);
-			string InternalStaticFieldName = ConvertSPNameToFieldLookupStr(column);
 			string fieldName = ConvertSPNameToCS(column.StaticName);
 
 			HandleSpecialCaseProperties(ref fieldName);
@@ -647,12 +642,9 @@ namespace LordeVex.SPDX
 			//  Unique names and preparations.
 			//**********************************************************
 			string ItemLookupStr = ConvertSPNameToItemLookupStr(column, isContentType);
-			string InternalStaticFieldName = ConvertSPNameToFieldLookupStr(column);
 			string fieldName = ConvertSPNameToCS(column.StaticName);
 
 			HandleSpecialCaseProperties(ref fieldName);
-
-			string fieldNameOut = fieldName;
 		
 			//**********************************************************
 			//  Accessor					
@@ -667,7 +659,7 @@ namespace LordeVex.SPDX
 			_output.AppendLineIndentMinus("}");
 			_output.AppendLine("catch (Exception ex)");
 			_output.AppendLineIndentPlus("{");
-				_output.AppendLine("throw new LordeVexEx(string.Format(\"class " + className + ": {0} exception while trying to read \\\"" + fieldNameOut + "\\\"RawObject property: {1}\", ex.GetType(), ex.Message));");
+				_output.AppendLine("throw new LordeVexEx(string.Format(\"class " + className + ": {0} exception while trying to read \\\"" + fieldName + "\\\"RawObject property: {1}\", ex.GetType(), ex.Message));");
 			_output.AppendLineIndentMinus("}");
 			_output.AppendLineIndentMinus("}");
 
@@ -685,7 +677,7 @@ namespace LordeVex.SPDX
 
 			_output.AppendLine("catch (Exception ex)");
 			_output.AppendLineIndentPlus("{");
-				_output.AppendLine("throw new LordeVexEx(string.Format(\"class " + className + ": {0} exception while trying to write to \\\"" + fieldNameOut + "\\\"RawObject property: {1}\", ex.GetType(), ex.Message));");
+				_output.AppendLine("throw new LordeVexEx(string.Format(\"class " + className + ": {0} exception while trying to write to \\\"" + fieldName + "\\\"RawObject property: {1}\", ex.GetType(), ex.Message));");
 			_output.AppendLineIndentMinus("}");
 			_output.AppendLineIndentMinus("}");
 			_output.AppendLineIndentMinus("}");

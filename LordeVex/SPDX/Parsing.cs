@@ -40,9 +40,7 @@ namespace LordeVex.SPDX
         public static string ParseSelectionGetSPLooseLookupStrValue(DropDownList wDropDown, SPWeb web, string lookupListName, string lookupFieldName, string fieldName, bool strict)
         {
             int id = int.Parse(wDropDown.SelectedValue);
-            string val = web.Lists[lookupListName].Items.GetItemById(id)[lookupFieldName].ToString();
-
-            return val;
+            return web.Lists[lookupListName].Items.GetItemById(id)[lookupFieldName].ToString();
         }
 
         public static DateTime  ParseSelectionGetSPLooseLookupDateValue(DropDownList wDropDown, SPWeb web, string lookupListName, string lookupFieldName, string fieldName, bool strict)
@@ -51,9 +49,7 @@ namespace LordeVex.SPDX
             // A value of 0 is rejected as no choice.
             if (id == 0) throw new ParseEx("Please select a valid option for " + fieldName, "");
 
-            DateTime val = (System.DateTime)web.Lists[lookupListName].Items.GetItemById(id)[lookupFieldName];
-           
-            return val;
+            return (System.DateTime)web.Lists[lookupListName].Items.GetItemById(id)[lookupFieldName];
         }
 
         /// <summary>

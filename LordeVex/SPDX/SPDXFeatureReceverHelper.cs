@@ -19,7 +19,7 @@ namespace LordeVex.SPDX
             SPWeb web = (SPWeb)parent;
             SPAssistant spa = new SPAssistant(web, groupName);
 
-            SPList list = CreateSPDXConfigList(spa);
+            CreateSPDXConfigList(spa);
         
         }
 
