@@ -29,7 +29,7 @@ namespace LordeVex.SPDX
             return data;
         }
 
-        public static string ParseSelectionLabelString(DropDownList  wDropDown, string fieldName, bool strict)
+        public static string ParseSelectionLabelString(DropDownList wDropDown, string fieldName, bool strict)
         {
             // The empty varId means Web.MarkError(Page, string) marks no control for this error.
             if (wDropDown.SelectedItem.Text == "[None]") throw new ParseEx("Please select a valid option for " + fieldName, "");
@@ -43,7 +43,7 @@ namespace LordeVex.SPDX
             return web.Lists[lookupListName].Items.GetItemById(id)[lookupFieldName].ToString();
         }
 
-        public static DateTime  ParseSelectionGetSPLooseLookupDateValue(DropDownList wDropDown, SPWeb web, string lookupListName, string lookupFieldName, string fieldName, bool strict)
+        public static DateTime ParseSelectionGetSPLooseLookupDateValue(DropDownList wDropDown, SPWeb web, string lookupListName, string lookupFieldName, string fieldName, bool strict)
         {
             int id = int.Parse(wDropDown.SelectedValue);
             // A value of 0 is rejected as no choice.
@@ -188,7 +188,7 @@ namespace LordeVex.SPDX
 
                     // Text matching neither pattern leaves dateFromString at DateTime.MaxValue,
                     // which is the value tested here.
-                    if (Common.IsMaxDate (dateFromString)) throw new Exception("Invalid date format");
+                    if (Common.IsMaxDate(dateFromString)) throw new Exception("Invalid date format");
                 }
             }
             catch

@@ -14,7 +14,7 @@ namespace LordeVex.SPDX
 
         public SPDXFeatureReceverHelper() { }
 
-         public override void Activate(object parent)
+        public override void Activate(object parent)
         {
             SPWeb web = (SPWeb)parent;
             SPAssistant spa = new SPAssistant(web, groupName);
@@ -38,7 +38,7 @@ namespace LordeVex.SPDX
             // The web ID in the title gives each web its own list. Activating again while the list
             // exists makes Lists.Add fail.
             Guid lid = spa.web.Lists.Add("SPDXConfig_" + spa.web.ID, "This list comntains persistnt configuration for LordeVex SPDX", SPListTemplateType.GenericList);
-            SPList spl = spa .web .Lists [lid ]; 
+            SPList spl = spa.web.Lists[lid];
             spl.ContentTypesEnabled = false;
             spl.EnableAttachments = false;
             spl.OnQuickLaunch = false;

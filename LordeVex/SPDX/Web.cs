@@ -17,7 +17,7 @@ namespace LordeVex.SPDX
                 // The message sits inside a single-quoted script string. Quotes become spaces,
                 // line feeds become \n escapes, and carriage returns are dropped.
                 msg = msg.Replace("'", " ").Replace("\n", "\\n").Replace("\r", "");
-                page.ClientScript.RegisterStartupScript(page.GetType () , "Alert", "<script>alert('" + msg + "'); </" + "script>");
+                page.ClientScript.RegisterStartupScript(page.GetType(), "Alert", "<script>alert('" + msg + "'); </" + "script>");
             }
         }
 
@@ -29,7 +29,7 @@ namespace LordeVex.SPDX
             {
                 msg = msg.Replace("'", " ").Replace("\n", "\\n").Replace("\r", "");
                 string myString = "<script>alert('" + msg + "');window.location.href ='" + url + "'</" + "script>";
-                page.ClientScript.RegisterStartupScript(page  .GetType (), "Alert", myString);
+                page.ClientScript.RegisterStartupScript(page.GetType(), "Alert", myString);
             }
         }
 
@@ -41,7 +41,7 @@ namespace LordeVex.SPDX
             {
                 msg = msg.Replace("'", " ").Replace("\n", "\\n").Replace("\r", "");
                 string myString = "<script>if (window.confirm('" + msg + "') == true) window.location.href ='" + url + "'</" + "script>";
-                page.ClientScript.RegisterStartupScript (page .GetType (), "Question", myString);
+                page.ClientScript.RegisterStartupScript(page.GetType(), "Question", myString);
             }
         }
 
@@ -50,7 +50,7 @@ namespace LordeVex.SPDX
             if (!page.ClientScript.IsStartupScriptRegistered("Alert"))
             {
                 string myString = "<script>window.location.href ='" + url + "'</" + "script>";
-                page.ClientScript.RegisterStartupScript(page.GetType (), "Alert", myString);
+                page.ClientScript.RegisterStartupScript(page.GetType(), "Alert", myString);
             }
         }
 
@@ -104,7 +104,7 @@ namespace LordeVex.SPDX
             Highlight(wTextBox);
         }
 
-        public static void MarkError (DropDownList  wDropDownList)
+        public static void MarkError(DropDownList wDropDownList)
         {
             wDropDownList.Attributes["style"] = "color:White;background-color:#FF3800;";
             Focus(wDropDownList);
@@ -163,7 +163,7 @@ namespace LordeVex.SPDX
             Focus(wTextBox.Page, wTextBox.UniqueID);
         }
 
-        public static void Focus(DropDownList  wDropDownList)
+        public static void Focus(DropDownList wDropDownList)
         {
             Focus(wDropDownList.Page, wDropDownList.UniqueID);
         }
