@@ -29,42 +29,42 @@ namespace LordeVex.SPDX
                         {
                             SPListItem item = GetItem(web);
                             SPDXConfig config = new SPDXConfig(item);
-                            OptionsSet set1 = new OptionsSet(new HTML.LAHTMLParser(config.contentTypesXml));
-                            OptionsSet set2 = new OptionsSet(new HTML.LAHTMLParser(config.listsXml));
+                            OptionsSet contentTypeOptions = new OptionsSet(new HTML.LAHTMLParser(config.contentTypesXml));
+                            OptionsSet listOptions = new OptionsSet(new HTML.LAHTMLParser(config.listsXml));
                             CodeGen cgGen = new CodeGen();
                             // Collects every generated class name across both loops, so a content
                             // type and a list whose converted names collide are refused before a
                             // second wrapper is written.
                             Dictionary<string, bool> dict = new Dictionary<string, bool>();
                             int count = 0;
-                            for (int index = 0; index < set1.count; index++)
+                            for (int index = 0; index < contentTypeOptions.count; index++)
                             {
-                                if (set1[index].optionValue)
+                                if (contentTypeOptions[index].optionValue)
                                 {
-                                    String name = CodeGen.ConvertSPNameToCS(set1[index].optionName);
+                                    String name = CodeGen.ConvertSPNameToCS(contentTypeOptions[index].optionName);
                                     if (dict.ContainsKey(name))
                                         throw new LordeVexEx(
                                             string.Format("This setup results in two classes with duplicate name ({0}).", name));
                                 
                                     dict.Add(name, true);
-                                    cgGen.GenarateContentTypeWrapper(web.AvailableContentTypes[set1[index].optionName], config, true);
+                                    cgGen.GenarateContentTypeWrapper(web.AvailableContentTypes[contentTypeOptions[index].optionName], config, true);
                                     count++;
                                 }
                             }
-                            for (int index = 0; index < set2.count; index++)
+                            for (int index = 0; index < listOptions.count; index++)
                             {
-                                if (set2[index].optionValue)
+                                if (listOptions[index].optionValue)
                                 {
                                     // The "ListItem" suffix is added before conversion, so a list
                                     // is only reported as a duplicate when its converted name with
                                     // that suffix matches another class name.
-                                    String name = CodeGen.ConvertSPNameToCS(set2[index].optionName + "ListItem");
+                                    String name = CodeGen.ConvertSPNameToCS(listOptions[index].optionName + "ListItem");
                                     if(dict.ContainsKey(name))
                                         throw new LordeVexEx(
                                             string.Format("This setup results in two classes with duplicate name ({0}).", name));
 
                                     dict.Add(name, true);
-                                    cgGen.GenerateListItemWrapper(web.Lists[set2[index].optionName], config, true);
+                                    cgGen.GenerateListItemWrapper(web.Lists[listOptions[index].optionName], config, true);
                                     count++;
                                 }
                             }
