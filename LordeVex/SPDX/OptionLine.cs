@@ -94,7 +94,7 @@ namespace LordeVex.SPDX
         }
         #endregion
 
-#region Mobile
+#region Read/Write XML
         public void ParseXML(LAHTMLParser parser)
         {
             // The tag name is checked again in ReadAttributeList, which throws LordeVexEx on a
